@@ -38,6 +38,8 @@ namespace Dravovik.Queue.V1.Tests
             Assert.Contains("\"swagger\": \"2.0\"", json);
             Assert.Contains("\"schemes\": [ \"HTTPS\" ]", json);
             Assert.Contains("\"x-team\": \"queue\"", json);
+            parsed.Info = new Info();
+            Assert.Equal(parsed, Swagger.Parser.ParseJson(JsonFormatter.Default.Format(parsed)));
         }
 
         [Fact]
